@@ -34,7 +34,7 @@ namespace Com.TELMEBEX.Forms.NewSys
 		private System.Windows.Forms.Button BtnExplorer;
 
 		private System.Windows.Forms.Label label93;
-		private System.Windows.Forms.Label laBel26;
+		private System.Windows.Forms.Label label26;
 		private System.Windows.Forms.TextBox textBox3;
 		private System.Windows.Forms.Button BtnSelects;
 		private System.Windows.Forms.GroupBox groupBox34;
